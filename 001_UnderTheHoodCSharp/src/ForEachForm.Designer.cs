@@ -70,7 +70,7 @@ namespace UnderTheHoodCSharp
             this.gbxGenericForEachRewritten.Size = new System.Drawing.Size(400, 48);
             this.gbxGenericForEachRewritten.TabIndex = 11;
             this.gbxGenericForEachRewritten.TabStop = false;
-            this.gbxGenericForEachRewritten.Text = "Generic for each";
+            this.gbxGenericForEachRewritten.Text = "Generic for each rewritten";
             // 
             // txtGenericForEachRewritten
             // 

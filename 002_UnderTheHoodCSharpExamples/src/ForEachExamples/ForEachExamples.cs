@@ -69,10 +69,16 @@ namespace UnderTheHoodCSharp.Examples.ForEachExamples {
         /// <param name="l">The enumerable sequence.</param>
         /// <param name="handler">The handler to be called.</param>
         public static void GenericForEachRewritten<T>(IEnumerable<T> l, Action<T> handler) {
-            // Still written as foreach; for IEnumerable<T> the enumerator is always IDisposable,
-            // so the expanded form would call Dispose without the type check.
-            foreach (var element in l) {
-                handler(element);
+            IEnumerator<T> enumerator = l.GetEnumerator();
+            try {
+                while (enumerator.MoveNext()) {
+                    handler(enumerator.Current);
+                }
+            } finally {
+                // IEnumerator<T> implements IDisposable, so Dispose needs no type check.
+                if (enumerator != null) {
+                    enumerator.Dispose();
+                }
             }
         }
     }

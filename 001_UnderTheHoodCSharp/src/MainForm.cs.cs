@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using UnderTheHoodCSharp.Examples.AnonymousTypeExamples;
 using UnderTheHoodCSharp.Examples.LambdaExamples;
-using UnderTheHoodCSharp.Examples.ReflectionExample;
 using UnderTheHoodCSharp.Examples.IteratorExample;
 
 namespace UnderTheHoodCSharp

@@ -106,7 +106,7 @@ namespace UnderTheHoodCSharp.Tests
 
     [Theory]
     [MemberData(nameof(LambdaCases))]
-    public void LambdaButtonsCountAsTheirClosuresCapture(string kind, string[] texts, string button7AfterTenClicks)
+    public void LambdaButtonsCountAsTheirClosuresCapture(string kind, string[] texts, string button7AfterNineClicks)
     {
       var buttonOf = new Dictionary<string, Func<MainForm, Button>> {
         { "easy", m => m.btnEasyLambda },
@@ -124,13 +124,13 @@ namespace UnderTheHoodCSharp.Tests
       buttons[0].PerformClick();
       buttons[3].PerformClick();
       Assert.Equal(texts, new[] { buttons[0].Text, buttons[3].Text, buttons[5].Text });
-      if (button7AfterTenClicks != null)
+      if (button7AfterNineClicks != null)
       {
         for (int i = 0; i < 5; i++)
         {
           buttons[7].PerformClick();
         }
-        Assert.Equal(button7AfterTenClicks, buttons[7].Text);
+        Assert.Equal(button7AfterNineClicks, buttons[7].Text);
       }
     }
 

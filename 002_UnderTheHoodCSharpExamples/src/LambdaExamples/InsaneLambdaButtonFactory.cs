@@ -16,8 +16,9 @@ namespace UnderTheHoodCSharp.Examples.LambdaExamples {
                 // closure holds the counter and a reference to this factory.
                 btn.Click += (sender, e) => {
                     counter = counter + 1;
-                    // Every tenth click across all buttons raises _outerCounter, which stays on
-                    // the instance and carries over into later GenerateButtons calls.
+                    // Each time counter reaches a multiple of ten (first on the ninth click across
+                    // all buttons, as it starts at 1) _outerCounter is raised; it stays on the
+                    // instance and carries over into later GenerateButtons calls.
                     if ((counter % 10) == 0) {
                         _outerCounter = _outerCounter + 1;
                     }

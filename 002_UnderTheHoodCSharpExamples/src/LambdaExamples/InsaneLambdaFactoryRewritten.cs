@@ -52,7 +52,7 @@ namespace UnderTheHoodCSharp.Examples.LambdaExamples {
             public void EventHandler(object sender, EventArgs e) {
                 // Raising the shared counter changes what later clicks on any button display.
                 locals.counter = locals.counter + 1;
-                // Every tenth total click raises the instance's _outerCounter; with counter at 9,
+                // Each multiple of ten that counter reaches raises _outerCounter; with counter at 9,
                 // the next click makes it 10 and _outerCounter goes from 1 to 2.
                 if ((locals.counter % 10) == 0) {
                     locals.field_this._outerCounter = locals.field_this._outerCounter + 1;

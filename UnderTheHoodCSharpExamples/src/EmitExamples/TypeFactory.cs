@@ -62,7 +62,7 @@ namespace UnderTheHoodCSharp.Examples.EmitExamples {
 
             var invokeParams = new[] { typeof(string) };
             var invokeMethodInfo = typeof(Action<string>).GetMethod("Invoke", invokeParams);
-            var exceptionCtorType = typeof(Exception);
+            var exceptionType = typeof(Exception);
             
             var internalIlGenerator = internalMethodBuilder.GetILGenerator();
             var internalLabel = internalIlGenerator.DefineLabel();
@@ -86,7 +86,7 @@ namespace UnderTheHoodCSharp.Examples.EmitExamples {
             internalIlGenerator.Emit(OpCodes.Ldstr, "Well, that's it for you!");
             // Uses the Exception(string) constructor, because invokeParams is a single string
             // type.
-            internalIlGenerator.Emit(OpCodes.Newobj, exceptionCtorType.GetConstructor(invokeParams));
+            internalIlGenerator.Emit(OpCodes.Newobj, exceptionType.GetConstructor(invokeParams));
             internalIlGenerator.Emit(OpCodes.Throw);
 
             internalIlGenerator.MarkLabel(internalLabel);
@@ -136,20 +136,20 @@ namespace UnderTheHoodCSharp.Examples.EmitExamples {
 
             // Catches Exception and anything derived from it, after the fault and finally blocks
             // of the internal method have run.
-            actualIlGenerator.BeginCatchBlock(exceptionCtorType);
+            actualIlGenerator.BeginCatchBlock(exceptionType);
             
             // This is the first local, so it is slot 0, the slot used by Stloc_0 and Ldloc_0.
-            var exceptionLocalBuilder = actualIlGenerator.DeclareLocal(exceptionCtorType);
+            var exceptionLocalBuilder = actualIlGenerator.DeclareLocal(exceptionType);
             // When the catch block begins, the caught exception is on the stack; it is stored so
             // it can be read twice.
             actualIlGenerator.Emit(OpCodes.Stloc_0);
             actualIlGenerator.Emit(OpCodes.Ldarg_0);
             actualIlGenerator.Emit(OpCodes.Ldloc_0);
-            actualIlGenerator.Emit(OpCodes.Call, exceptionCtorType.GetProperty("Message").GetGetMethod());
+            actualIlGenerator.Emit(OpCodes.Call, exceptionType.GetProperty("Message").GetGetMethod());
             actualIlGenerator.Emit(OpCodes.Call, invokeMethodInfo);
             actualIlGenerator.Emit(OpCodes.Ldarg_0);
             actualIlGenerator.Emit(OpCodes.Ldloc_0);
-            actualIlGenerator.Emit(OpCodes.Call, exceptionCtorType.GetProperty("StackTrace").GetGetMethod());
+            actualIlGenerator.Emit(OpCodes.Call, exceptionType.GetProperty("StackTrace").GetGetMethod());
             actualIlGenerator.Emit(OpCodes.Call, invokeMethodInfo);
 
             // EndExceptionBlock emits the leave instruction, so after the message and stack trace

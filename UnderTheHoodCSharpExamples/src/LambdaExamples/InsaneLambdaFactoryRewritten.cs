@@ -24,16 +24,16 @@ namespace UnderTheHoodCSharp.Examples.LambdaExamples {
             for (int i = 1; i <= 10; i++) {
                 // A new InnerClass2 per iteration gives each button its own btn while linking it
                 // to the shared locals.
-                InnerClass2 factory = new InnerClass2() {
+                InnerClass2 closure = new InnerClass2() {
                     locals = locals
                 };
                 
-                factory.btn = new Button();
-                factory.btn.Text = (_outerCounter.ToString() + " - " + locals.counter.ToString());
+                closure.btn = new Button();
+                closure.btn.Text = (_outerCounter.ToString() + " - " + locals.counter.ToString());
                 // The handler is bound to this iteration's InnerClass2, so it updates only the
                 // button created here.
-                factory.btn.Click += factory.EventHandler;
-                buttons.Add(factory.btn);
+                closure.btn.Click += closure.EventHandler;
+                buttons.Add(closure.btn);
             }
 
             return buttons;
